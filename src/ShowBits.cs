@@ -493,39 +493,47 @@ namespace ShowBits
         //Revised codes for calling by clock.
         private void BitClickControl(Object BitObj, uint ThisBit, int WhoAmI)
         {
-            // The hex field, not the Bit310 or Bit6332 member, is the source of truth for a click.
-            // The value is re-read so a manually edited field is toggled as displayed.
-            uint val = Convert.ToUInt32(((RichTextBox)(BitObj)).Text, 16);
+            try
+            {
+                // The hex field, not the Bit310 or Bit6332 member, is the source of truth for a click.
+                // The value is re-read so a manually edited field is toggled as displayed.
+                uint val = Convert.ToUInt32(((RichTextBox)(BitObj)).Text, 16);
 
-            // XOR flips only the clicked bit. For example, "0000000F" with BIT02 gives 0xB.
-            val ^= ThisBit;
-            ((RichTextBox)(BitObj)).Text = Convert.ToString(val, 16).ToUpper().PadLeft(8, '0');  //print bombshell, modfied.
+                // XOR flips only the clicked bit. For example, "0000000F" with BIT02 gives 0xB.
+                val ^= ThisBit;
+                ((RichTextBox)(BitObj)).Text = Convert.ToString(val, 16).ToUpper().PadLeft(8, '0');  //print bombshell, modfied.
+            }
+            catch (Exception) { MessageBox.Show("Error:\nNo Vaule Input\n      OR      \nNot Hexadecimal Value", "Wrong parameters", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
         //////////////////Upper is the end of codes with click of clocks////////////////////
 
         //The callbacks of click from NOT to 0xAA controls.
         private void buttonNot_Click(object sender, EventArgs e)
         {
-            // With the checkbox cleared, only bits 31..0 are inverted and the upper field is left
-            // as it is.
-            if (this.checkBox64bits.Checked)
+            try
             {
-                Bit310 = Convert.ToUInt32(this.richTextBoxBit310.Text, 16);
-                Bit6332 = Convert.ToUInt32(this.richTextBoxBit6332.Text, 16);
-                // ~ flips all 32 bits. For example, 0x0000FFFF becomes 0xFFFF0000.
-                Bit310 = ~Bit310;
-                Bit6332 = ~Bit6332;
-                // The padded uppercase write triggers TextChanged, which redraws the bits and
-                // labels.
-                this.richTextBoxBit310.Text = Convert.ToString(Bit310, 16).ToUpper().PadLeft(8, '0');   //print bombshell, modfied.
-                this.richTextBoxBit6332.Text = Convert.ToString(Bit6332, 16).ToUpper().PadLeft(8, '0');
+                // With the checkbox cleared, only bits 31..0 are inverted and the upper field is left
+                // as it is.
+                if (this.checkBox64bits.Checked)
+                {
+                    Bit310 = Convert.ToUInt32(this.richTextBoxBit310.Text, 16);
+                    Bit6332 = Convert.ToUInt32(this.richTextBoxBit6332.Text, 16);
+                    // ~ flips all 32 bits. For example, 0x0000FFFF becomes 0xFFFF0000.
+                    Bit310 = ~Bit310;
+                    Bit6332 = ~Bit6332;
+                    // The padded uppercase write triggers TextChanged, which redraws the bits and
+                    // labels.
+                    this.richTextBoxBit310.Text = Convert.ToString(Bit310, 16).ToUpper().PadLeft(8, '0');   //print bombshell, modfied.
+                    this.richTextBoxBit6332.Text = Convert.ToString(Bit6332, 16).ToUpper().PadLeft(8, '0');
+                }
+                else
+                {
+                    Bit310 = Convert.ToUInt32(this.richTextBoxBit310.Text, 16);
+                    Bit310 = ~Bit310;
+                    this.richTextBoxBit310.Text = Convert.ToString(Bit310, 16).ToUpper().PadLeft(8, '0');   //print bombshell, modfied.
+                }
             }
-            else
-            {
-                Bit310 = Convert.ToUInt32(this.richTextBoxBit310.Text, 16);
-                Bit310 = ~Bit310;
-                this.richTextBoxBit310.Text = Convert.ToString(Bit310, 16).ToUpper().PadLeft(8, '0');   //print bombshell, modfied.
-            }
+            catch (Exception) { MessageBox.Show("Error:\nNo Vaule Input\n      OR      \nNot Hexadecimal Value", "Wrong parameters", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
 
         private void button0x00_Click(object sender, EventArgs e)
@@ -592,37 +600,41 @@ namespace ShowBits
             // Int16.
             ShiftNumber = Convert.ToInt16(this.numericUpDownShift.Value);
 
-            if (this.checkBox64bits.Checked)
+            try
             {
-                // Both fields are re-read so a manually typed value is shifted as shown.
-                Bit310 = Convert.ToUInt32(this.richTextBoxBit310.Text, 16);
-                Bit6332 = Convert.ToUInt32(this.richTextBoxBit6332.Text, 16);
-                // Both halves are joined into one ulong so bits cross the 32-bit boundary during
-                // the shift.
-                ulong Bit6332_310;
-                Bit6332_310 = (ulong)(Bit6332);
-                Bit6332_310 <<= 32;
-                Bit6332_310 = Bit6332_310 | Bit310;
-                // For example, high = 0x00000001 and low = 0x80000000 shifted left by 1 give high
-                // = 0x00000003 and low = 0x00000000. Bits shifted past bit 63 are lost.
-                Bit6332_310 <<= ShiftNumber;
-                // Masking to 0xFFFFFFFF first keeps Convert.ToUInt32 from throwing
-                // OverflowException on the ulong.
-                Bit310 = Convert.ToUInt32(Bit6332_310 & 0xFFFFFFFF);
-                Bit6332 = Convert.ToUInt32((Bit6332_310 >> 32) & 0xFFFFFFFF);
-                // Each Text assignment runs its own TextChanged handler, which re-parses the field
-                // and redraws that half. The low half is redrawn before the high half is written.
-                this.richTextBoxBit310.Text = Convert.ToString(Bit310, 16).ToUpper().PadLeft(8, '0');   //print bombshell, modfied.
-                this.richTextBoxBit6332.Text = Convert.ToString(Bit6332, 16).ToUpper().PadLeft(8, '0');
+                if (this.checkBox64bits.Checked)
+                {
+                    // Both fields are re-read so a manually typed value is shifted as shown.
+                    Bit310 = Convert.ToUInt32(this.richTextBoxBit310.Text, 16);
+                    Bit6332 = Convert.ToUInt32(this.richTextBoxBit6332.Text, 16);
+                    // Both halves are joined into one ulong so bits cross the 32-bit boundary during
+                    // the shift.
+                    ulong Bit6332_310;
+                    Bit6332_310 = (ulong)(Bit6332);
+                    Bit6332_310 <<= 32;
+                    Bit6332_310 = Bit6332_310 | Bit310;
+                    // For example, high = 0x00000001 and low = 0x80000000 shifted left by 1 give high
+                    // = 0x00000003 and low = 0x00000000. Bits shifted past bit 63 are lost.
+                    Bit6332_310 <<= ShiftNumber;
+                    // Masking to 0xFFFFFFFF first keeps Convert.ToUInt32 from throwing
+                    // OverflowException on the ulong.
+                    Bit310 = Convert.ToUInt32(Bit6332_310 & 0xFFFFFFFF);
+                    Bit6332 = Convert.ToUInt32((Bit6332_310 >> 32) & 0xFFFFFFFF);
+                    // Each Text assignment runs its own TextChanged handler, which re-parses the field
+                    // and redraws that half. The low half is redrawn before the high half is written.
+                    this.richTextBoxBit310.Text = Convert.ToString(Bit310, 16).ToUpper().PadLeft(8, '0');   //print bombshell, modfied.
+                    this.richTextBoxBit6332.Text = Convert.ToString(Bit6332, 16).ToUpper().PadLeft(8, '0');
+                }
+                else
+                {
+                    Bit310 = Convert.ToUInt32(this.richTextBoxBit310.Text, 16); 
+                    // In 32-bit mode only the low field changes. C# uses just the low five bits of a
+                    // shift count on uint, and the checkbox handler limits the count to 31.
+                    Bit310 <<= ShiftNumber;
+                    this.richTextBoxBit310.Text = Convert.ToString(Bit310, 16).ToUpper().PadLeft(8, '0');   //print bombshell, modfied.
+                }
             }
-            else
-            {
-                Bit310 = Convert.ToUInt32(this.richTextBoxBit310.Text, 16); 
-                // In 32-bit mode only the low field changes. C# uses just the low five bits of a
-                // shift count on uint, and the checkbox handler limits the count to 31.
-                Bit310 <<= ShiftNumber;
-                this.richTextBoxBit310.Text = Convert.ToString(Bit310, 16).ToUpper().PadLeft(8, '0');   //print bombshell, modfied.
-            }
+            catch (Exception) { MessageBox.Show("Error:\nNo Vaule Input\n      OR      \nNot Hexadecimal Value", "Wrong parameters", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
 
         private void buttonShiftRight_Click(object sender, EventArgs e)
@@ -630,31 +642,35 @@ namespace ShowBits
             int ShiftNumber;
             ShiftNumber = Convert.ToInt16(this.numericUpDownShift.Value);
 
-            if (this.checkBox64bits.Checked)
+            try
             {
-                // Same joining as the left shift; the fields are re-read before the bits are
-                // combined.
-                Bit310 = Convert.ToUInt32(this.richTextBoxBit310.Text, 16);
-                Bit6332 = Convert.ToUInt32(this.richTextBoxBit6332.Text, 16);
-                ulong Bit6332_310;
-                Bit6332_310 = (ulong)(Bit6332);
-                Bit6332_310 <<= 32;
-                Bit6332_310 = Bit6332_310 | Bit310;
-                // Zeros enter from bit 63. For example, high = 0x00000001 and low = 0 shifted
-                // right by 1 give low = 0x80000000.
-                Bit6332_310 >>= ShiftNumber;
-                Bit310 = Convert.ToUInt32(Bit6332_310 & 0xFFFFFFFF);
-                Bit6332 = Convert.ToUInt32((Bit6332_310 >> 32) & 0xFFFFFFFF);
-                this.richTextBoxBit310.Text = Convert.ToString(Bit310, 16).ToUpper().PadLeft(8, '0');   //print bombshell, modfied.
-                this.richTextBoxBit6332.Text = Convert.ToString(Bit6332, 16).ToUpper().PadLeft(8, '0');
+                if (this.checkBox64bits.Checked)
+                {
+                    // Same joining as the left shift; the fields are re-read before the bits are
+                    // combined.
+                    Bit310 = Convert.ToUInt32(this.richTextBoxBit310.Text, 16);
+                    Bit6332 = Convert.ToUInt32(this.richTextBoxBit6332.Text, 16);
+                    ulong Bit6332_310;
+                    Bit6332_310 = (ulong)(Bit6332);
+                    Bit6332_310 <<= 32;
+                    Bit6332_310 = Bit6332_310 | Bit310;
+                    // Zeros enter from bit 63. For example, high = 0x00000001 and low = 0 shifted
+                    // right by 1 give low = 0x80000000.
+                    Bit6332_310 >>= ShiftNumber;
+                    Bit310 = Convert.ToUInt32(Bit6332_310 & 0xFFFFFFFF);
+                    Bit6332 = Convert.ToUInt32((Bit6332_310 >> 32) & 0xFFFFFFFF);
+                    this.richTextBoxBit310.Text = Convert.ToString(Bit310, 16).ToUpper().PadLeft(8, '0');   //print bombshell, modfied.
+                    this.richTextBoxBit6332.Text = Convert.ToString(Bit6332, 16).ToUpper().PadLeft(8, '0');
+                }
+                else
+                {
+                    Bit310 = Convert.ToUInt32(this.richTextBoxBit310.Text, 16);
+                    // A right shift on uint is logical, so zeros fill from bit 31.
+                    Bit310 >>= ShiftNumber;
+                    this.richTextBoxBit310.Text = Convert.ToString(Bit310, 16).ToUpper().PadLeft(8, '0');   //print bombshell, modfied.
+                }
             }
-            else
-            {
-                Bit310 = Convert.ToUInt32(this.richTextBoxBit310.Text, 16);
-                // A right shift on uint is logical, so zeros fill from bit 31.
-                Bit310 >>= ShiftNumber;
-                this.richTextBoxBit310.Text = Convert.ToString(Bit310, 16).ToUpper().PadLeft(8, '0');   //print bombshell, modfied.
-            }
+            catch (Exception) { MessageBox.Show("Error:\nNo Vaule Input\n      OR      \nNot Hexadecimal Value", "Wrong parameters", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
 
         private void checkBox64bits_CheckedChanged(object sender, EventArgs e)

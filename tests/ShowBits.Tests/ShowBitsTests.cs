@@ -22,6 +22,32 @@ namespace ShowBits.Tests
                 .Invoke(control, new object[] { EventArgs.Empty });
         }
 
+        // The message box is modal: its own loop runs the timer's tick, which closes it, and the
+        // caption it had is returned.
+        private static string CaptionOfBoxShownBy(Action action)
+        {
+            string caption = null;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                    {
+                        if (!(open is ShowBits))
+                        {
+                            timer.Stop();
+                            caption = open.Text;
+                            open.Close();
+                            return;
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return caption;
+        }
+
         private static void AssertBits(Form form, uint value, int offset)
         {
             for (int i = 0; i < 32; i++)
@@ -76,28 +102,8 @@ namespace ShowBits.Tests
             {
                 RichTextBox field = Find<RichTextBox>(form, "richTextBoxBit310");
                 field.Text = "12345678";
-                string caption = null;
-                using (Timer timer = new Timer { Interval = 100 })
-                {
-                    // The message box is modal: its own loop runs this tick, which closes it.
-                    timer.Tick += (sender, e) =>
-                    {
-                        foreach (Form open in Application.OpenForms)
-                        {
-                            if (!(open is ShowBits))
-                            {
-                                timer.Stop();
-                                caption = open.Text;
-                                open.Close();
-                                return;
-                            }
-                        }
-                    };
-                    timer.Start();
-                    field.Text = "G";
-                }
 
-                Assert.Equal("Wrong parameters", caption);
+                Assert.Equal("Wrong parameters", CaptionOfBoxShownBy(() => field.Text = "G"));
                 AssertBits(form, 0x12345678, 0);
                 Assert.Equal("8", Find<Label>(form, "label310Byte0").Text);
             }
@@ -119,6 +125,10 @@ namespace ShowBits.Tests
                 Click(box);
                 Assert.Equal("00000000", Find<RichTextBox>(form, field).Text);
                 Assert.Equal("0", box.Text);
+
+                CaptionOfBoxShownBy(() => Find<RichTextBox>(form, field).Text = "");
+                Assert.Equal("Wrong parameters", CaptionOfBoxShownBy(() => Click(box)));
+                Assert.Equal("", Find<RichTextBox>(form, field).Text);
             }
         }
 
@@ -138,6 +148,10 @@ namespace ShowBits.Tests
                 Assert.Equal("FFFF0000", Find<RichTextBox>(form, "richTextBoxBit310").Text);
                 Assert.Equal(high, Find<RichTextBox>(form, "richTextBoxBit6332").Text);
                 AssertBits(form, 0xFFFF0000, 0);
+
+                CaptionOfBoxShownBy(() => Find<RichTextBox>(form, "richTextBoxBit310").Text = "");
+                Assert.Equal("Wrong parameters", CaptionOfBoxShownBy(() => Click(Find<Button>(form, "buttonNot"))));
+                Assert.Equal(high, Find<RichTextBox>(form, "richTextBoxBit6332").Text);
             }
         }
 
@@ -186,6 +200,11 @@ namespace ShowBits.Tests
                 Assert.Equal("00000001", high.Text);
                 Assert.Equal("80000000", low.Text);
                 AssertBits(form, 0x80000000, 0);
+
+                CaptionOfBoxShownBy(() => high.Text = "");
+                Assert.Equal("Wrong parameters", CaptionOfBoxShownBy(() => Click(Find<Button>(form, "buttonShiftLeft"))));
+                Assert.Equal("Wrong parameters", CaptionOfBoxShownBy(() => Click(Find<Button>(form, "buttonShiftRight"))));
+                Assert.Equal("80000000", low.Text);
             }
         }
 
