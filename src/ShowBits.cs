@@ -115,22 +115,22 @@ namespace ShowBits
                     // if no match exists. Renaming any richTextBoxBitN or labelBitN in the
                     // designer breaks this lookup at run time, not at compile time.
                     Control RichTextBoxBitX = this.Controls.Find("richTextBoxBit" + Convert.ToString(i + WhoAmI), true)[0];  
-                    ((RichTextBox)RichTextBoxBitX).ForeColor = System.Drawing.Color.Red;
-                    ((RichTextBox)RichTextBoxBitX).Text = "1";
+                    RichTextBoxBitX.ForeColor = System.Drawing.Color.Red;
+                    RichTextBoxBitX.Text = "1";
                     // Each bit's number label takes the same color as its digit, so set bits stand
                     // out in red above the box.
                     Control LabelBitX = this.Controls.Find("labelBit" + Convert.ToString(i + WhoAmI), true)[0];
-                    ((Label)LabelBitX).ForeColor = System.Drawing.Color.Red;
+                    LabelBitX.ForeColor = System.Drawing.Color.Red;
                 }
                 else 
                 {                 //0
                     // Clear bits are drawn black. This overwrites the designer's ControlText color
                     // on the labels after the first redraw.
                     Control RichTextBoxBitX = this.Controls.Find("richTextBoxBit" + Convert.ToString(i + WhoAmI), true)[0];
-                    ((RichTextBox)RichTextBoxBitX).ForeColor = System.Drawing.Color.Black;
-                    ((RichTextBox)RichTextBoxBitX).Text = "0";
+                    RichTextBoxBitX.ForeColor = System.Drawing.Color.Black;
+                    RichTextBoxBitX.Text = "0";
                     Control LabelBitX = this.Controls.Find("labelBit" + Convert.ToString(i + WhoAmI), true)[0];
-                    ((Label)LabelBitX).ForeColor = System.Drawing.Color.Black;
+                    LabelBitX.ForeColor = System.Drawing.Color.Black;
                 }
             }     
         }
@@ -142,26 +142,26 @@ namespace ShowBits
             // lowercase, hence ToUpper.
             if (WhoAmI == IamBit310)
             {
-                label310Byte0.Text = Convert.ToString((uint)(ThisByteValue & 0x0000_000F), 16).ToUpper();        //Byte[0]
-                label310Byte1.Text = Convert.ToString((uint)((ThisByteValue & 0x0000_00F0) >> 4), 16).ToUpper(); //Byte[1]
-                label310Byte2.Text = Convert.ToString((uint)((ThisByteValue & 0x0000_0F00) >> 8), 16).ToUpper(); //Byte[2]
-                label310Byte3.Text = Convert.ToString((uint)((ThisByteValue & 0x0000_F000) >> 12), 16).ToUpper();//Byte[3]
-                label310Byte4.Text = Convert.ToString((uint)((ThisByteValue & 0x000F_0000) >> 16), 16).ToUpper();//Byte[4]
-                label310Byte5.Text = Convert.ToString((uint)((ThisByteValue & 0x00F0_0000) >> 20), 16).ToUpper();//Byte[5]
-                label310Byte6.Text = Convert.ToString((uint)((ThisByteValue & 0x0F00_0000) >> 24), 16).ToUpper();//Byte[6]
-                label310Byte7.Text = Convert.ToString((uint)((ThisByteValue & 0xF000_0000) >> 28), 16).ToUpper();//Byte[7]
+                label310Byte0.Text = Convert.ToString(ThisByteValue & 0x0000_000F, 16).ToUpper();        //Byte[0]
+                label310Byte1.Text = Convert.ToString((ThisByteValue & 0x0000_00F0) >> 4, 16).ToUpper(); //Byte[1]
+                label310Byte2.Text = Convert.ToString((ThisByteValue & 0x0000_0F00) >> 8, 16).ToUpper(); //Byte[2]
+                label310Byte3.Text = Convert.ToString((ThisByteValue & 0x0000_F000) >> 12, 16).ToUpper();//Byte[3]
+                label310Byte4.Text = Convert.ToString((ThisByteValue & 0x000F_0000) >> 16, 16).ToUpper();//Byte[4]
+                label310Byte5.Text = Convert.ToString((ThisByteValue & 0x00F0_0000) >> 20, 16).ToUpper();//Byte[5]
+                label310Byte6.Text = Convert.ToString((ThisByteValue & 0x0F00_0000) >> 24, 16).ToUpper();//Byte[6]
+                label310Byte7.Text = Convert.ToString((ThisByteValue & 0xF000_0000) >> 28, 16).ToUpper();//Byte[7]
             }
             // A WhoAmI other than the two constants updates no label.
             if (WhoAmI == IamBit6332)
             {
-                label6332Byte0.Text = Convert.ToString((uint)(ThisByteValue & 0x0000_000F), 16).ToUpper();        //Byte[0]
-                label6332Byte1.Text = Convert.ToString((uint)((ThisByteValue & 0x0000_00F0) >> 4), 16).ToUpper(); //Byte[1]
-                label6332Byte2.Text = Convert.ToString((uint)((ThisByteValue & 0x0000_0F00) >> 8), 16).ToUpper(); //Byte[2]
-                label6332Byte3.Text = Convert.ToString((uint)((ThisByteValue & 0x0000_F000) >> 12), 16).ToUpper();//Byte[3]
-                label6332Byte4.Text = Convert.ToString((uint)((ThisByteValue & 0x000F_0000) >> 16), 16).ToUpper();//Byte[4]
-                label6332Byte5.Text = Convert.ToString((uint)((ThisByteValue & 0x00F0_0000) >> 20), 16).ToUpper();//Byte[5]
-                label6332Byte6.Text = Convert.ToString((uint)((ThisByteValue & 0x0F00_0000) >> 24), 16).ToUpper();//Byte[6]
-                label6332Byte7.Text = Convert.ToString((uint)((ThisByteValue & 0xF000_0000) >> 28), 16).ToUpper();//Byte[7]
+                label6332Byte0.Text = Convert.ToString(ThisByteValue & 0x0000_000F, 16).ToUpper();        //Byte[0]
+                label6332Byte1.Text = Convert.ToString((ThisByteValue & 0x0000_00F0) >> 4, 16).ToUpper(); //Byte[1]
+                label6332Byte2.Text = Convert.ToString((ThisByteValue & 0x0000_0F00) >> 8, 16).ToUpper(); //Byte[2]
+                label6332Byte3.Text = Convert.ToString((ThisByteValue & 0x0000_F000) >> 12, 16).ToUpper();//Byte[3]
+                label6332Byte4.Text = Convert.ToString((ThisByteValue & 0x000F_0000) >> 16, 16).ToUpper();//Byte[4]
+                label6332Byte5.Text = Convert.ToString((ThisByteValue & 0x00F0_0000) >> 20, 16).ToUpper();//Byte[5]
+                label6332Byte6.Text = Convert.ToString((ThisByteValue & 0x0F00_0000) >> 24, 16).ToUpper();//Byte[6]
+                label6332Byte7.Text = Convert.ToString((ThisByteValue & 0xF000_0000) >> 28, 16).ToUpper();//Byte[7]
             }
         }
 
@@ -610,7 +610,7 @@ namespace ShowBits
                     // Both halves are joined into one ulong so bits cross the 32-bit boundary during
                     // the shift.
                     ulong Bit6332_310;
-                    Bit6332_310 = (ulong)(Bit6332);
+                    Bit6332_310 = Bit6332;
                     Bit6332_310 <<= 32;
                     Bit6332_310 = Bit6332_310 | Bit310;
                     // For example, high = 0x00000001 and low = 0x80000000 shifted left by 1 give high
@@ -651,7 +651,7 @@ namespace ShowBits
                     Bit310 = Convert.ToUInt32(this.richTextBoxBit310.Text, 16);
                     Bit6332 = Convert.ToUInt32(this.richTextBoxBit6332.Text, 16);
                     ulong Bit6332_310;
-                    Bit6332_310 = (ulong)(Bit6332);
+                    Bit6332_310 = Bit6332;
                     Bit6332_310 <<= 32;
                     Bit6332_310 = Bit6332_310 | Bit310;
                     // Zeros enter from bit 63. For example, high = 0x00000001 and low = 0 shifted
